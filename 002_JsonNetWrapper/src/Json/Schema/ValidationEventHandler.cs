@@ -1,0 +1,7 @@
+namespace JsonNetWrapper.Json.Schema
+{
+    /// <summary>
+    /// Represents the method that will handle the <see cref="JsonValidatingReader.ValidationEventHandler"/> event.
+    /// </summary>
+    public delegate void ValidationEventHandler(object sender, ValidationEventArgs e);
+}
