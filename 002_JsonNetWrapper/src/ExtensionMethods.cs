@@ -4,7 +4,7 @@ using System.Linq;
 using System.Text;
 using System.IO;
 using System.IO.Compression;
-using JsonNetWrapper.Json.Linq;
+using Newtonsoft.Json.Linq;
 
 namespace JsonNetWrapper
 {
@@ -21,11 +21,11 @@ namespace JsonNetWrapper
             return (T)instance;
         }
 
-        public static List<object> ToList(this Json.Linq.JArray instance)
+        public static List<object> ToList(this JArray instance)
         {
             List<object> result = new List<object>(instance.Count);
             object item;
-            foreach (Json.Linq.JToken jt in instance)
+            foreach (JToken jt in instance)
             {
                 item = null;
 
@@ -34,27 +34,27 @@ namespace JsonNetWrapper
                 // through the default case.
                 switch (jt.Type)
                 {
-                    case Json.Linq.JTokenType.Boolean:
+                    case JTokenType.Boolean:
                         {
                             item = jt.Value<bool>();
                             break;
                         }
-                    case Json.Linq.JTokenType.Date:
+                    case JTokenType.Date:
                         {
                             item = jt.Value<DateTime>();
                             break;
                         }
-                    case Json.Linq.JTokenType.Float:
+                    case JTokenType.Float:
                         {
                             item = jt.Value<double>();
                             break;
                         }
-                    case Json.Linq.JTokenType.Integer:
+                    case JTokenType.Integer:
                         {
                             item = jt.Value<int>();
                             break;
                         }
-                    case Json.Linq.JTokenType.String:
+                    case JTokenType.String:
                         {
                             item = jt.Value<string>();
                             break;
@@ -76,37 +76,37 @@ namespace JsonNetWrapper
         /// Uses the same token-to-value mapping as ToList. Keep the two in step when a case
         /// changes.
         /// </summary>
-        public static object[] ToArray(this Json.Linq.JArray instance)
+        public static object[] ToArray(this JArray instance)
         {
             object[] result = new object[instance.Count];
             for (int i = 0; i < instance.Count; i++)
             {
                 object item = null;
-                Json.Linq.JToken jt = instance[i];
+                JToken jt = instance[i];
 
                 switch (jt.Type)
                 {
-                    case Json.Linq.JTokenType.Boolean:
+                    case JTokenType.Boolean:
                         {
                             item = jt.Value<bool>();
                             break;
                         }
-                    case Json.Linq.JTokenType.Date:
+                    case JTokenType.Date:
                         {
                             item = jt.Value<DateTime>();
                             break;
                         }
-                    case Json.Linq.JTokenType.Float:
+                    case JTokenType.Float:
                         {
                             item = jt.Value<double>();
                             break;
                         }
-                    case Json.Linq.JTokenType.Integer:
+                    case JTokenType.Integer:
                         {
                             item = jt.Value<int>();
                             break;
                         }
-                    case Json.Linq.JTokenType.String:
+                    case JTokenType.String:
                         {
                             item = jt.Value<string>();
                             break;

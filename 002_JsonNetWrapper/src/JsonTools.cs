@@ -1,6 +1,7 @@
 using System;
 using JsonNetWrapper.Json;
-using JsonNetWrapper.Json.Linq;
+using Newtonsoft.Json.Linq;
+using Newtonsoft.Json;
 using System.IO.Compression;
 
 namespace JsonNetWrapper

@@ -1,3 +1,5 @@
+using Newtonsoft.Json.Schema;
+
 namespace JsonNetWrapper.Json.Schema
 {
     /// <summary>

@@ -1,6 +1,7 @@
 using System;
 using JsonNetWrapper.Json;
 using JsonNetWrapper.Json.Serialization;
+using Newtonsoft.Json.Serialization;
 
 namespace JsonNetWrapper.Json.Serialization
 {
