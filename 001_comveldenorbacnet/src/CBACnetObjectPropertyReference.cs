@@ -4,6 +4,7 @@ using System;
 using System.Runtime.InteropServices;
 
 public class CBACnetObjectPropertyReference : CBACnetObj {
+  private HandleRef swigCPtr;
   /// <summary>
   /// The base class gets the pointer converted to its native type, while this class keeps the
   /// original pointer for its own calls.

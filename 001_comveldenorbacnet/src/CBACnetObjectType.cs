@@ -4,6 +4,7 @@ using System;
 using System.Runtime.InteropServices;
 
 public class CBACnetObjectType : CBACnetObj {
+  private HandleRef swigCPtr;
   internal CBACnetObjectType(IntPtr cPtr, bool cMemoryOwn) : base(BACnAPIPINVOKE.CBACnetObjectType_SWIGUpcast(cPtr), cMemoryOwn) {
     swigCPtr = new HandleRef(this, cPtr);
   }

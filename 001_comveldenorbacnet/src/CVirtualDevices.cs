@@ -4,6 +4,7 @@ using System;
 using System.Runtime.InteropServices;
 
 public class CVirtualDevices : CBACnetObj {
+  private HandleRef swigCPtr;
   internal CVirtualDevices(IntPtr cPtr, bool cMemoryOwn) : base(BACnAPIPINVOKE.CVirtualDevices_SWIGUpcast(cPtr), cMemoryOwn) {
     swigCPtr = new HandleRef(this, cPtr);
   }
