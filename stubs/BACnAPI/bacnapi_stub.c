@@ -352,12 +352,6 @@ void rt_json_async(void *self, const char *path, const char *body) {
   if (fn) fn(found ? 200 : 404, found ? rt_json_get(path) : "");
 }
 
-void rt_json_clear(void) {
-  L();
-  json.props = NULL;
-  U();
-}
-
 void SWIGRegisterExceptionArgumentCallbacks_BACnAPI(null_arg_fn argumentNull) {
   null_arg_callback = argumentNull;
 }

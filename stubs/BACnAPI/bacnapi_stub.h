@@ -39,6 +39,5 @@ void rt_refuse_start(void *self);
 const char *rt_json_get(const char *path);
 const char *rt_json_put(const char *path, const char *body);
 void rt_json_async(void *self, const char *path, const char *body);
-void rt_json_clear(void);
 
 #endif

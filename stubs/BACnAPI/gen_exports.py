@@ -50,21 +50,29 @@ for body in re.split(r'\n  (?:public|private|internal|protected)\b', wrappers):
     if re.search(r'SWIGUtf8LengthCallback_BACnAPI|UtfHelper|PtrToString', body):
         strings.update(re.findall(r'BACnAPIPINVOKE\.(\w+)\(', body))
 
-# Entries after which the wrapper throws a pending exception, with the names of their object arguments.
-checked = {}
+def call_args(text, pos):
+    """The argument texts of the call whose argument list opens before text[pos]."""
+    depth, args, cur = 1, [], ''
+    for ch in text[pos:]:
+        depth += (ch == '(') - (ch == ')')
+        if depth == 0 or (depth == 1 and ch == ','):
+            args.append(cur.strip())
+            cur = ''
+            if depth == 0:
+                return args
+        else:
+            cur += ch
+    return args
+
+
+# The argument texts at each entry's first call site, and the entries after which the wrapper
+# throws a pending exception.
+callargs = {}
+for call in re.finditer(r'BACnAPIPINVOKE\.(\w+)\(', wrappers):
+    callargs.setdefault(call.group(1), call_args(wrappers, call.end()))
+checked = set()
 for stmt in re.findall(r'([^;{}]*BACnAPIPINVOKE\.\w+\([^;]*;)\s*(?://[^\n]*\s*)*if \(BACnAPIPINVOKE\.SWIGPendingException\.Pending\)', wrappers):
-    for call in re.finditer(r'BACnAPIPINVOKE\.(\w+)\(', stmt):
-        depth, args, cur = 1, [], ''
-        for ch in stmt[call.end():]:
-            depth += (ch == '(') - (ch == ')')
-            if depth == 0 or (depth == 1 and ch == ','):
-                args.append(cur.strip())
-                cur = ''
-                if depth == 0:
-                    break
-            else:
-                cur += ch
-        checked[call.group(1)] = [re.match(r'(\w+)\.getCPtr\((\w+)\)$', a) for a in args]
+    checked.update(re.findall(r'BACnAPIPINVOKE\.(\w+)\(', stmt))
 
 # director_connect slot order: the method that each delegate slot stands for.
 slots = {}
@@ -116,6 +124,20 @@ for ret, name, types in entries:
         add_arity.setdefault(cls, set()).add(sum(t in NUMERIC for t in types[1:]))
 
 
+def arg_names(name):
+    return [re.sub(r'^\(int\)', '', a) for a in callargs.get(name, [])]
+
+
+# The key argument names of each getter that takes keys, by class and property.
+getter_keys = {}
+for ret, name, types in entries:
+    cls, meth = split(name)
+    g = re.match(r'Get(\w+?)(?:__SWIG_\d+)?$', meth)
+    names_ = [n for n, t in zip(arg_names(name), types) if t in NUMERIC + ('string', 'utf8') and re.match(r'\w+$', n)]
+    if g and names_:
+        getter_keys.setdefault((cls, g.group(1)), []).append(names_)
+
+
 def body(ret, name, types, cls, meth, self, args):
     """The plain behaviour of an entry (the base implementation of a director method)."""
     m = re.sub(r'__SWIG_\d+$', '', meth.split('SwigExplicit')[0])
@@ -127,7 +149,13 @@ def body(ret, name, types, cls, meth, self, args):
     if cls in DRIVERS and m in STARTS:
         return '  rt_refuse_start(%s);\n  return rt_failure;' % self
     if cls.startswith('CBACnetService') and m.startswith('Execute'):
-        return '  return %s;' % ('rt_failure' if ret == 'int' else dflt) if dflt else '  return;'
+        # The request is filled from the named arguments, then refused: no driver runs.
+        fill = ''
+        for (a, t), text in zip(args, callargs.get(name, [])[len(types) - len(args):]):
+            arg = re.match(r'(?:\(int\))?(\w+)$', text)
+            if arg and t in NUMERIC:
+                fill += '  rt_set_num(%s, "%s", %s);\n' % (self, arg.group(1)[0].upper() + arg.group(1)[1:], num_value(a, t))
+        return fill + ('  return %s;' % ('rt_failure' if ret == 'int' else dflt) if dflt else '  return;')
     if cls == 'CJson' and m in ('Get', 'Put', 'Post', 'GetAsync', 'PutAsync'):
         texts = [a for a, t in args if t == 'utf8']
         path = [(a, t) for a, t in keys if t != 'utf8'] + ([(texts[0], 'utf8')] if texts and (m.startswith('Get') or len(texts) > 1) else [])
@@ -177,7 +205,15 @@ def body(ret, name, types, cls, meth, self, args):
             decl, k = key_expr(y, [v for v in vals[:-2] if v in keys])
             return decl + '  rt_set_bytes(%s, %s, %s, %s);\n%s' % (self, k, vals[-2][0], vals[-1][0], done)
         a, t = vals[-1]
-        decl, k = key_expr(y, [v for v in vals[:-1] if v in keys])
+        keyargs = [v for v in vals[:-1] if v in keys]
+        named = dict(zip(arg_names(name)[len(types) - len(args):], vals))
+        for g in getter_keys.get((cls, y), []):
+            # The getter names its keys: take those by name, and the value is what remains.
+            rest = [v for n, v in named.items() if n not in g and v[1] != 'HandleRef']
+            if all(n in named for n in g) and rest:
+                keyargs, (a, t) = [named[n] for n in g], rest[-1]
+                break
+        decl, k = key_expr(y, keyargs)
         if t == 'HandleRef':
             setter = 'rt_set_obj(%s, %s, %s)' % (self, k, a)
         elif t in ('string', 'utf8'):
@@ -251,7 +287,7 @@ for ret, name, types in entries:
     dflt = default(ret)
     r = 'return %s;' % dflt if dflt else 'return;'
     if name in checked:
-        for (p, t), m in zip(zip(ps, types), checked[name]):
+        for (p, t), m in zip(zip(ps, types), [re.match(r'(\w+)\.getCPtr\((\w+)\)$', a) for a in callargs[name]]):
             if t == 'HandleRef' and m:
                 out_lines.append('  if (!%s) { rt_null_arg("%s", "%s"); %s }' % (p, m.group(1), m.group(2), r))
     explicit_twin = '%s_%sSwigExplicit%s%s' % (cls, re.sub(r'__SWIG_\d+$', '', meth), cls, (re.findall(r'__SWIG_\d+$', meth) or [''])[0])
