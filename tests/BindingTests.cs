@@ -50,9 +50,9 @@ public class BindingTests
         Assert.Null(objects.GetObject(BACnetObjectType.BACnetObjectTypeAnalogValue, 1));
         Assert.Equal(1, objects.Size());
 
-        CBACnetObjectAnalogValue value = new CBACnetObjectAnalogValue();
-        value.SetCovIncrement(0.5f);
-        Assert.Equal(0.5f, value.GetCovIncrement());
+
+        new CBACnetObjectAnalogValue(objects.Add(BACnetObjectType.BACnetObjectTypeAnalogValue, 4)).SetCovIncrement(0.5f);
+        Assert.Equal(0.5f, new CBACnetObjectAnalogValue(objects.GetObject(BACnetObjectType.BACnetObjectTypeAnalogValue, 4)).GetCovIncrement());
 
         CVirtualDevices devices = new CVirtualDevices();
         devices.Add(7).SetNetwork(2);

@@ -266,7 +266,9 @@ for ret, name, types in entries:
         lines += [head, '  return %d;' % value, '}']
         continue
     if name.startswith('new_'):
-        lines += [head, '  return rt_new();', '}']
+        # Built from an existing native object (pSrc): the wrapper stands for that object.
+        bind = types == ['HandleRef'] and callargs.get(name, [''])[0].startswith('SWIGTYPE_p_p_void.')
+        lines += [head, '  return %s;' % ('a1 ? a1 : rt_new()' if bind else 'rt_new()'), '}']
         continue
     if name.startswith('delete_'):
         lines += [head, '}']
