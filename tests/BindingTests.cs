@@ -50,7 +50,6 @@ public class BindingTests
         Assert.Null(objects.GetObject(BACnetObjectType.BACnetObjectTypeAnalogValue, 1));
         Assert.Equal(1, objects.Size());
 
-
         new CBACnetObjectAnalogValue(objects.Add(BACnetObjectType.BACnetObjectTypeAnalogValue, 4)).SetCovIncrement(0.5f);
         Assert.Equal(0.5f, new CBACnetObjectAnalogValue(objects.GetObject(BACnetObjectType.BACnetObjectTypeAnalogValue, 4)).GetCovIncrement());
 

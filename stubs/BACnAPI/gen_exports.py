@@ -4,7 +4,7 @@
 Reads every entry point that BACnAPIPINVOKE.cs declares, and from the wrappers beside it which
 entries are instance calls, which read a string, which check for a pending exception and how each
 director_connect pairs its delegate slots with methods. Each export then does the plain thing its
-name says (see README.md); bacnapi_stub.c holds the runtime they call.
+name says (see the repository's README); bacnapi_stub.c holds the runtime they call.
 Usage: gen_exports.py SRC_DIR OUT.c
 """
 import os
@@ -46,9 +46,10 @@ instance = set(re.findall(r'BACnAPIPINVOKE\.(\w+)\(swigCPtr\b', wrappers))
 
 # Entries whose IntPtr result the wrapper reads as a UTF-8 string.
 strings = set()
-for body in re.split(r'\n  (?:public|private|internal|protected)\b', wrappers):
+for body in re.split(r'\n\s+(?:public|private|internal|protected)\b', wrappers):
     if re.search(r'SWIGUtf8LengthCallback_BACnAPI|UtfHelper|PtrToString', body):
         strings.update(re.findall(r'BACnAPIPINVOKE\.(\w+)\(', body))
+
 
 def call_args(text, pos):
     """The argument texts of the call whose argument list opens before text[pos]."""
