@@ -23,8 +23,6 @@ internal class BACnAPIPINVOKE {
     }
 
     public static void Set(Exception e) {
-      if (pendingException != null)
-        throw new ApplicationException("FATAL: An earlier pending exception from unmanaged code is missing and thus not thrown (" + pendingException.ToString() + ")", e);
       pendingException = e;
     }
 
