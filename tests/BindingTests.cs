@@ -31,7 +31,10 @@ public class BindingTests
         ip.SetIPAddress("127.0.0.1");
         ip.SetUDPPort(47808);
         ports.Add().GetMSTP().SetPort(3);
-        Assert.Equal(2, ports.Size());
+        CPortEthernet eth = ports.Add().GetEthernet();
+        eth.SetMACAddress(new byte[] { 0x02, 0x00, 0x5e, 0x10, 0x20, 0x30 }, 6);
+        Assert.Equal(new byte[] { 0x02, 0x00, 0x5e, 0x10, 0x20, 0x30 }, eth.GetMACAddressData());
+        Assert.Equal((6, 3), (eth.GetMACAddressLength(), ports.Size()));
         CPortIP again = ports.Get(0).GetIP();
         Assert.Equal((1, "127.0.0.1", 47808), (again.GetNetworkNumber(), again.GetIPAddress(), again.GetUDPPort()));
         Assert.Equal(3, ports.Get(1).GetMSTP().GetPort());
@@ -75,9 +78,9 @@ public class BindingTests
         Assert.Equal(BACnAPI.SERVICE_FAILURE, read.Execute());
 
         CBACnetServiceWriteProperty write = new CBACnetServiceWriteProperty();
-        write.SetPriority(8);
-        Assert.Equal(8, write.GetPriority());
-        Assert.Equal(BACnAPI.SERVICE_FAILURE, write.Execute(10, 0, 3, 85, new CBACnetAny()));
+        Assert.Equal(BACnAPI.SERVICE_FAILURE, write.Execute(5001, BACnetObjectType.BACnetObjectTypeAnalogValue, 2, BACnetPropertyIdentifier.Property_presentValue, new CBACnetAny(), 10, 4));
+        Assert.Equal((5001, BACnetObjectType.BACnetObjectTypeAnalogValue, 2), (write.GetDeviceID(), write.GetObjectIdentifierObjectType(), write.GetObjectIdentifierInstance()));
+        Assert.Equal((BACnetPropertyIdentifier.Property_presentValue, 10, 4), (write.GetPropertyIdentifier(), write.GetPriority(), write.GetPropertyArrayIndex()));
     }
 
     [Fact]

@@ -111,6 +111,7 @@ long long rt_get_i(void *self, const char *key) {
   L();
   prop *p = find(o, key, 0);
   if (p && p->kind == V_NUM) r = p->isdbl ? (long long)p->d : p->i;
+  else if (p && p->kind == V_BYTES) r = p->len;
   U();
   return r;
 }

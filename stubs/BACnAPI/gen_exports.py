@@ -138,6 +138,25 @@ for ret, name, types in entries:
     if g and names_:
         getter_keys.setdefault((cls, g.group(1)), []).append(names_)
 
+# Each class's getter keys, and the bytes setters whose GetXData and GetXLength read them back.
+getters, bytes_setters = {}, set()
+for ret, name, types in entries:
+    cls, meth = split(name)
+    g = re.match(r'Get(\w+?)(?:AsInt)?(?:__SWIG_\d+)?$', meth)
+    if g:
+        getters.setdefault(cls, set()).add(g.group(1))
+    s = re.match(r'Set(\w+?)(?:__SWIG_\d+)?$', meth)
+    if s and len(types) >= 3 and types[-2] == 'byte[]':
+        bytes_setters.add((cls, s.group(1)))
+
+
+def getter_key(cls, arg):
+    """The key of the getter whose name equals the argument's, or of which one ends with the other."""
+    a = arg.lower()
+    match = sorted((g for g in getters.get(cls, ()) if g.lower().endswith(a) or a.endswith(g.lower())),
+                   key=lambda g: (abs(len(g) - len(a)), g))
+    return match[0] if match else arg[0].upper() + arg[1:]
+
 
 def body(ret, name, types, cls, meth, self, args):
     """The plain behaviour of an entry (the base implementation of a director method)."""
@@ -155,7 +174,7 @@ def body(ret, name, types, cls, meth, self, args):
         for (a, t), text in zip(args, callargs.get(name, [])[len(types) - len(args):]):
             arg = re.match(r'(?:\(int\))?(\w+)$', text)
             if arg and t in NUMERIC:
-                fill += '  rt_set_num(%s, "%s", %s);\n' % (self, arg.group(1)[0].upper() + arg.group(1)[1:], num_value(a, t))
+                fill += '  rt_set_num(%s, "%s", %s);\n' % (self, getter_key(cls, arg.group(1)), num_value(a, t))
         return fill + ('  return %s;' % ('rt_failure' if ret == 'int' else dflt) if dflt else '  return;')
     if cls == 'CJson' and m in ('Get', 'Put', 'Post', 'GetAsync', 'PutAsync'):
         texts = [a for a, t in args if t == 'utf8']
@@ -229,6 +248,7 @@ def body(ret, name, types, cls, meth, self, args):
         y = getter.group(2) or getter.group(3)
         if getter.group(1) == 'Get' and y.endswith('AsInt'):
             y = y[:-5]
+        y = next((y[:-n] for n in (4, 6) if (cls, y[:-n]) in bytes_setters and y[-n:] in ('Data', 'Length')), y)
         if any(t == 'byte[]' for _, t in args) and ret == 'int':
             buf = [a for a, t in args if t == 'byte[]'][0]
             size = [a for a, t in args if t == 'int']
