@@ -129,22 +129,17 @@ def arg_names(name):
     return [re.sub(r'^\(int\)', '', a) for a in callargs.get(name, [])]
 
 
-# The key argument names of each getter that takes keys, by class and property.
-getter_keys = {}
+# The key argument names of each getter that takes keys, by class and property; each class's
+# getter keys; and the bytes setters whose GetXData and GetXLength read them back.
+getter_keys, getters, bytes_setters = {}, {}, set()
 for ret, name, types in entries:
     cls, meth = split(name)
     g = re.match(r'Get(\w+?)(?:__SWIG_\d+)?$', meth)
     names_ = [n for n, t in zip(arg_names(name), types) if t in NUMERIC + ('string', 'utf8') and re.match(r'\w+$', n)]
     if g and names_:
         getter_keys.setdefault((cls, g.group(1)), []).append(names_)
-
-# Each class's getter keys, and the bytes setters whose GetXData and GetXLength read them back.
-getters, bytes_setters = {}, set()
-for ret, name, types in entries:
-    cls, meth = split(name)
-    g = re.match(r'Get(\w+?)(?:AsInt)?(?:__SWIG_\d+)?$', meth)
     if g:
-        getters.setdefault(cls, set()).add(g.group(1))
+        getters.setdefault(cls, set()).add(re.sub(r'AsInt$', '', g.group(1)))
     s = re.match(r'Set(\w+?)(?:__SWIG_\d+)?$', meth)
     if s and len(types) >= 3 and types[-2] == 'byte[]':
         bytes_setters.add((cls, s.group(1)))
