@@ -243,7 +243,9 @@ def body(ret, name, types, cls, meth, self, args):
         y = getter.group(2) or getter.group(3)
         if getter.group(1) == 'Get' and y.endswith('AsInt'):
             y = y[:-5]
-        y = next((y[:-n] for n in (4, 6) if (cls, y[:-n]) in bytes_setters and y[-n:] in ('Data', 'Length')), y)
+        data = re.sub(r'(Data|Length)$', '', y)
+        if (cls, data) in bytes_setters:
+            y = data
         if any(t == 'byte[]' for _, t in args) and ret == 'int':
             buf = [a for a, t in args if t == 'byte[]'][0]
             size = [a for a, t in args if t == 'int']
