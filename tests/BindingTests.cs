@@ -150,6 +150,15 @@ public class BindingTests
         Assert.Equal(new[] { 3, 1, 2 }, new[] { sequence.GetItem(0), sequence.GetItem(1), sequence.GetItem(2) });
         sequence.SetSize(1);
         Assert.Equal(1, sequence.GetSize());
+
+        CBACnetOctet octet = new CBACnetOctet();
+        octet.SetData(new byte[] { 1, 2, 3, 4 }, 4);
+        byte[] buffer = new byte[8];
+        Assert.Equal((4, 3), (octet.GetLength(), octet.GetBuffer(buffer, 3)));
+        Assert.Equal(new byte[] { 1, 2, 3, 0 }, buffer[..4]);
+        CBACnetBitString bits = new CBACnetBitString();
+        Assert.True(bits.Init(10));
+        Assert.Equal(10, bits.GetArraySize());
     }
 
     class JsonListener : CJson

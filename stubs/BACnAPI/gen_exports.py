@@ -153,6 +153,16 @@ def getter_key(cls, arg):
     return match[0] if match else arg[0].upper() + arg[1:]
 
 
+def fill(name, types, cls, self, args):
+    """Stores each named numeric argument under the key of the getter that reads it back."""
+    out = ''
+    for (a, t), text in zip(args, callargs.get(name, [])[len(types) - len(args):]):
+        arg = re.match(r'(?:\(int\))?(\w+)$', text)
+        if arg and t in NUMERIC:
+            out += '  rt_set_num(%s, "%s", %s);\n' % (self, getter_key(cls, arg.group(1)), num_value(a, t))
+    return out
+
+
 def body(ret, name, types, cls, meth, self, args):
     """The plain behaviour of an entry (the base implementation of a director method)."""
     m = re.sub(r'__SWIG_\d+$', '', meth.split('SwigExplicit')[0])
@@ -165,12 +175,10 @@ def body(ret, name, types, cls, meth, self, args):
         return '  rt_refuse_start(%s);\n  return rt_failure;' % self
     if cls.startswith('CBACnetService') and m.startswith('Execute'):
         # The request is filled from the named arguments, then refused: no driver runs.
-        fill = ''
-        for (a, t), text in zip(args, callargs.get(name, [])[len(types) - len(args):]):
-            arg = re.match(r'(?:\(int\))?(\w+)$', text)
-            if arg and t in NUMERIC:
-                fill += '  rt_set_num(%s, "%s", %s);\n' % (self, getter_key(cls, arg.group(1)), num_value(a, t))
-        return fill + ('  return %s;' % ('rt_failure' if ret == 'int' else dflt) if dflt else '  return;')
+        return fill(name, types, cls, self, args) + ('  return %s;' % ('rt_failure' if ret == 'int' else dflt) if dflt else '  return;')
+    if m == 'Init' and args and ret == 'bool':
+        # Init(size) sets what the getters named by its arguments report.
+        return fill(name, types, cls, self, args) + '  return 1;'
     if cls == 'CJson' and m in ('Get', 'Put', 'Post', 'GetAsync', 'PutAsync'):
         texts = [a for a, t in args if t == 'utf8']
         path = [(a, t) for a, t in keys if t != 'utf8'] + ([(texts[0], 'utf8')] if texts and (m.startswith('Get') or len(texts) > 1) else [])
@@ -246,6 +254,8 @@ def body(ret, name, types, cls, meth, self, args):
         data = re.sub(r'(Data|Length)$', '', y)
         if (cls, data) in bytes_setters:
             y = data
+        elif y in ('Length', 'Buffer') and {s for c, s in bytes_setters if c == cls} == {'Data'}:
+            y = 'Data'
         if any(t == 'byte[]' for _, t in args) and ret == 'int':
             buf = [a for a, t in args if t == 'byte[]'][0]
             size = [a for a, t in args if t == 'int']
