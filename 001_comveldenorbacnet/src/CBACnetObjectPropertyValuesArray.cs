@@ -250,9 +250,9 @@ public class CBACnetObjectPropertyValuesArray : CBACnetObj {
   /// </p>
   /// </returns>
   public CBACnetObjectPropertyValue GetPropertyValue(int DeviceID, BACnetObjectType ObjectType, int Instance, BACnetPropertyIdentifier Property, int ArrayIndex) {
-    // A missing entry never comes back as C# null, because the result is always a new wrapper. A
-    // null test on the result never detects absence.
-    CBACnetObjectPropertyValue ret = new CBACnetObjectPropertyValue(BACnAPIPINVOKE.CBACnetObjectPropertyValuesArray_GetPropertyValue__SWIG_0(swigCPtr, DeviceID, (int)ObjectType, Instance, (int)Property, ArrayIndex), true);
+    // A missing entry comes back as C# null, so a null test on the result detects absence.
+    IntPtr cPtr = BACnAPIPINVOKE.CBACnetObjectPropertyValuesArray_GetPropertyValue__SWIG_0(swigCPtr, DeviceID, (int)ObjectType, Instance, (int)Property, ArrayIndex);
+    CBACnetObjectPropertyValue ret = (cPtr == IntPtr.Zero) ? null : new CBACnetObjectPropertyValue(cPtr, true);
     return ret;
   }
 
@@ -279,9 +279,10 @@ public class CBACnetObjectPropertyValuesArray : CBACnetObj {
 /// </p>
 /// </returns>
   public CBACnetObjectPropertyValue GetPropertyValue(int DeviceID, BACnetObjectType ObjectType, int Instance, BACnetPropertyIdentifier Property) {
-    // The same applies without ArrayIndex: a null check on the result cannot detect a missing
+    // The same applies without ArrayIndex: a null check on the result detects a missing
     // entry.
-    CBACnetObjectPropertyValue ret = new CBACnetObjectPropertyValue(BACnAPIPINVOKE.CBACnetObjectPropertyValuesArray_GetPropertyValue__SWIG_1(swigCPtr, DeviceID, (int)ObjectType, Instance, (int)Property), true);
+    IntPtr cPtr = BACnAPIPINVOKE.CBACnetObjectPropertyValuesArray_GetPropertyValue__SWIG_1(swigCPtr, DeviceID, (int)ObjectType, Instance, (int)Property);
+    CBACnetObjectPropertyValue ret = (cPtr == IntPtr.Zero) ? null : new CBACnetObjectPropertyValue(cPtr, true);
     return ret;
   }
 
@@ -311,8 +312,9 @@ public class CBACnetObjectPropertyValuesArray : CBACnetObj {
 /// </p>
 /// </returns>
   public CBACnetObjectPropertyValue GetPropertyValue(int DeviceID, int ObjectType, int Instance, int Property, int ArrayIndex) {
-    // The raw-int lookup has the same result rule: always a new wrapper, never null.
-    CBACnetObjectPropertyValue ret = new CBACnetObjectPropertyValue(BACnAPIPINVOKE.CBACnetObjectPropertyValuesArray_GetPropertyValue__SWIG_2(swigCPtr, DeviceID, ObjectType, Instance, Property, ArrayIndex), true);
+    // The raw-int lookup has the same result rule: a new wrapper, or null when missing.
+    IntPtr cPtr = BACnAPIPINVOKE.CBACnetObjectPropertyValuesArray_GetPropertyValue__SWIG_2(swigCPtr, DeviceID, ObjectType, Instance, Property, ArrayIndex);
+    CBACnetObjectPropertyValue ret = (cPtr == IntPtr.Zero) ? null : new CBACnetObjectPropertyValue(cPtr, true);
     return ret;
   }
 
@@ -339,7 +341,8 @@ public class CBACnetObjectPropertyValuesArray : CBACnetObj {
 /// </p>
 /// </returns>
   public CBACnetObjectPropertyValue GetPropertyValue(int DeviceID, int ObjectType, int Instance, int Property) {
-    CBACnetObjectPropertyValue ret = new CBACnetObjectPropertyValue(BACnAPIPINVOKE.CBACnetObjectPropertyValuesArray_GetPropertyValue__SWIG_3(swigCPtr, DeviceID, ObjectType, Instance, Property), true);
+    IntPtr cPtr = BACnAPIPINVOKE.CBACnetObjectPropertyValuesArray_GetPropertyValue__SWIG_3(swigCPtr, DeviceID, ObjectType, Instance, Property);
+    CBACnetObjectPropertyValue ret = (cPtr == IntPtr.Zero) ? null : new CBACnetObjectPropertyValue(cPtr, true);
     return ret;
   }
 
