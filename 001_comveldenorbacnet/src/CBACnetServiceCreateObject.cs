@@ -261,8 +261,8 @@ public class CBACnetServiceCreateObject : CBACnetObj {
   }
 
   private void SwigDirectorConnect() {
-    if (!SwigDerivedClassHasMethod("OnComplete", swigMethodTypes0)) swigDelegate0 = new SwigDelegateCBACnetServiceCreateObject_0(SwigDirectorOnComplete);
-    if (!SwigDerivedClassHasMethod("OnExecute", swigMethodTypes1)) swigDelegate1 = new SwigDelegateCBACnetServiceCreateObject_1(SwigDirectorOnExecute);
+    if (SwigDerivedClassHasMethod("OnComplete", swigMethodTypes0)) swigDelegate0 = new SwigDelegateCBACnetServiceCreateObject_0(SwigDirectorOnComplete);
+    if (SwigDerivedClassHasMethod("OnExecute", swigMethodTypes1)) swigDelegate1 = new SwigDelegateCBACnetServiceCreateObject_1(SwigDirectorOnExecute);
     // The delegate fields keep the callbacks reachable for as long as this wrapper lives. A
     // collected delegate still held by native code would fail when invoked.
     BACnAPIPINVOKE.CBACnetServiceCreateObject_director_connect(swigCPtr, swigDelegate0, swigDelegate1);
