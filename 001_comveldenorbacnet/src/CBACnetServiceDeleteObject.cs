@@ -185,8 +185,8 @@ public class CBACnetServiceDeleteObject : CBACnetObj {
   }
 
   private void SwigDirectorConnect() {
-    if (!SwigDerivedClassHasMethod("OnComplete", swigMethodTypes0)) swigDelegate0 = new SwigDelegateCBACnetServiceDeleteObject_0(SwigDirectorOnComplete);
-    if (!SwigDerivedClassHasMethod("OnExecute", swigMethodTypes1)) swigDelegate1 = new SwigDelegateCBACnetServiceDeleteObject_1(SwigDirectorOnExecute);
+    if (SwigDerivedClassHasMethod("OnComplete", swigMethodTypes0)) swigDelegate0 = new SwigDelegateCBACnetServiceDeleteObject_0(SwigDirectorOnComplete);
+    if (SwigDerivedClassHasMethod("OnExecute", swigMethodTypes1)) swigDelegate1 = new SwigDelegateCBACnetServiceDeleteObject_1(SwigDirectorOnExecute);
     // The fields keep the delegates reachable while native code may call them.
     BACnAPIPINVOKE.CBACnetServiceDeleteObject_director_connect(swigCPtr, swigDelegate0, swigDelegate1);
   }
