@@ -5233,8 +5233,8 @@ internal class BACnAPIPINVOKE {
   [DllImport("BACnAPI")] public static extern int CLogging_GetGroupLevel__SWIG_0(HandleRef jarg1, [MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(Utf8Marshaler))] byte[] jarg2);
   [DllImport("BACnAPI")] public static extern int CLogging_GetGroupLevel__SWIG_1([MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(Utf8Marshaler))] byte[] jarg1);
   [DllImport("BACnAPI")] public static extern int CLogging_GetLevel(HandleRef jarg1);
-  [DllImport("BACnAPI")] public static extern void CLogging_OnMessage(HandleRef jarg1, int jarg2, IntPtr jarg3);
-  [DllImport("BACnAPI")] public static extern void CLogging_OnMessageSwigExplicitCLogging(HandleRef jarg1, int jarg2, IntPtr jarg3);
+  [DllImport("BACnAPI")] public static extern void CLogging_OnMessage(HandleRef jarg1, int jarg2, [MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(Utf8Marshaler))] byte[] jarg3);
+  [DllImport("BACnAPI")] public static extern void CLogging_OnMessageSwigExplicitCLogging(HandleRef jarg1, int jarg2, [MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(Utf8Marshaler))] byte[] jarg3);
   [DllImport("BACnAPI")] public static extern IntPtr CLogging_SWIGUpcast(IntPtr jarg1);
   [DllImport("BACnAPI")] public static extern void CLogging_SetEvents(HandleRef jarg1, bool jarg2);
   [DllImport("BACnAPI")] public static extern void CLogging_SetFileName(HandleRef jarg1, [MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(Utf8Marshaler))] byte[] jarg2);

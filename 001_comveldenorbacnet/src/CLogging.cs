@@ -107,7 +107,7 @@ public class CLogging : CBACnetObj {
   }
 
   public virtual void OnMessage(int priority, string message) {
-    if (SwigDerivedClassHasMethod("OnMessage", swigMethodTypes0)) BACnAPIPINVOKE.CLogging_OnMessageSwigExplicitCLogging(swigCPtr, priority, IntPtr.Zero); else BACnAPIPINVOKE.CLogging_OnMessage(swigCPtr, priority, IntPtr.Zero);
+    if (SwigDerivedClassHasMethod("OnMessage", swigMethodTypes0)) BACnAPIPINVOKE.CLogging_OnMessageSwigExplicitCLogging(swigCPtr, priority, System.Text.Encoding.UTF8.GetBytes(message)); else BACnAPIPINVOKE.CLogging_OnMessage(swigCPtr, priority, System.Text.Encoding.UTF8.GetBytes(message));
   }
 
   public void SetEvents(bool activate) {
