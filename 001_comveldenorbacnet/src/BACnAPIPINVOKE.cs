@@ -5209,8 +5209,8 @@ internal class BACnAPIPINVOKE {
   [DllImport("BACnAPI")] public static extern IntPtr CJson_Get__SWIG_3(int jarg1, int jarg2, int jarg3, int jarg4);
   [DllImport("BACnAPI")] public static extern IntPtr CJson_Get__SWIG_4(HandleRef jarg1, int jarg2, int jarg3, int jarg4);
   [DllImport("BACnAPI")] public static extern IntPtr CJson_Get__SWIG_5(int jarg1, int jarg2, int jarg3);
-  [DllImport("BACnAPI")] public static extern void CJson_OnResult(HandleRef jarg1, int jarg2, IntPtr jarg3);
-  [DllImport("BACnAPI")] public static extern void CJson_OnResultSwigExplicitCJson(HandleRef jarg1, int jarg2, IntPtr jarg3);
+  [DllImport("BACnAPI")] public static extern void CJson_OnResult(HandleRef jarg1, int jarg2, [MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(Utf8Marshaler))] byte[] jarg3);
+  [DllImport("BACnAPI")] public static extern void CJson_OnResultSwigExplicitCJson(HandleRef jarg1, int jarg2, [MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(Utf8Marshaler))] byte[] jarg3);
   [DllImport("BACnAPI")] public static extern IntPtr CJson_Post__SWIG_0(HandleRef jarg1, [MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(Utf8Marshaler))] byte[] jarg2, [MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(Utf8Marshaler))] byte[] jarg3);
   [DllImport("BACnAPI")] public static extern IntPtr CJson_Post__SWIG_1([MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(Utf8Marshaler))] byte[] jarg1, [MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(Utf8Marshaler))] byte[] jarg2);
   [DllImport("BACnAPI")] public static extern IntPtr CJson_Post__SWIG_2(int jarg1, int jarg2, int jarg3, int jarg4, [MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(Utf8Marshaler))] byte[] jarg5);

@@ -67,7 +67,7 @@ public class CJson : CBACnetObj {
   public virtual void OnResult(int statusCode, String result) {
     // When a derived override exists, the explicit native call runs the native base implementation
     // directly. Dispatching virtually would route back into the managed override and recurse.
-    if (SwigDerivedClassHasMethod("OnResult", swigMethodTypes0)) BACnAPIPINVOKE.CJson_OnResultSwigExplicitCJson(swigCPtr, statusCode, IntPtr.Zero); else BACnAPIPINVOKE.CJson_OnResult(swigCPtr, statusCode, IntPtr.Zero);
+    if (SwigDerivedClassHasMethod("OnResult", swigMethodTypes0)) BACnAPIPINVOKE.CJson_OnResultSwigExplicitCJson(swigCPtr, statusCode, System.Text.Encoding.UTF8.GetBytes(result)); else BACnAPIPINVOKE.CJson_OnResult(swigCPtr, statusCode, System.Text.Encoding.UTF8.GetBytes(result));
   }
 
   /// <summary>
