@@ -127,6 +127,7 @@ public class BindingTests
         ServedValue served = new ServedValue();
         Assert.False(served.OnReadProperty(BACnetPropertyIdentifier.Property_presentValue, -1, new CBACnetAny(), new CObjectAccessErrorArgs()));
         Assert.Equal(1, served.Calls);
+        Assert.False(new CBACnetServiceCreateObject().OnExecute(new CBACnetAddress()) || new CBACnetServiceDeleteObject().OnExecute(new CBACnetAddress()));
     }
 
     [Fact]
@@ -195,6 +196,10 @@ public class BindingTests
         Assert.Equal(4, CLogging.GetGroupLevel("binding.group"));
         driver.GetCache().GetCacheParameters().SetMaxCacheQuantity(250);
         Assert.Equal(250, driver.GetCache().GetCacheParameters().GetMaxCacheQuantity());
+        CBACnetObjectPropertyValuesArray values = driver.GetCache().GetObjectPropertyValues();
+        values.Add(1234, BACnetObjectType.BACnetObjectTypeAnalogValue, 1, BACnetPropertyIdentifier.Property_presentValue);
+        Assert.NotNull(values.GetPropertyValue(1234, BACnetObjectType.BACnetObjectTypeAnalogValue, 1, BACnetPropertyIdentifier.Property_presentValue));
+        Assert.Null(values.GetPropertyValue(1234, BACnetObjectType.BACnetObjectTypeAnalogValue, 2, BACnetPropertyIdentifier.Property_presentValue));
     }
 
     [Fact]
